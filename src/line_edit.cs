@@ -1,0 +1,57 @@
+using System;
+using System.Windows.Forms;
+
+namespace nc_dxf {
+    public partial class line_edit : Form {
+        public line_edit() {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Reads the entry at variablen.nummer_in_master, which must be a valid index into
+        /// Form1.dxfMaster1.
+        /// </summary>
+        private void Line_edit_Load(object sender, EventArgs e) {
+            lb_nummer_in_master.Text = Convert.ToString(variablen.nummer_in_master);
+            lb_art_in_master.Text = Form1.dxfMaster1[variablen.nummer_in_master].art;
+            lb_kontur.Text = Convert.ToString(Form1.dxfMaster1[variablen.nummer_in_master].kontur_nr);
+            lb_nr_in_kontur.Text = Convert.ToString(Form1.dxfMaster1[variablen.nummer_in_master].nr_in_kontur);
+            lb_swap.Text = Convert.ToString(Form1.dxfMaster1[variablen.nummer_in_master].swap);
+            lb_element_type.Text = Convert.ToString(Form1.dxfMaster1[variablen.nummer_in_master].element_type);
+
+            // referenz is an index into Form1.dxfLine1, not into the master list.
+            int a = Form1.dxfMaster1[variablen.nummer_in_master].referenz; 
+            // Value throws ArgumentOutOfRangeException outside the designer range, here 0 to 999,
+            // so a start X of -5.0 stops the load.
+            nUD_startX.Value = (decimal)Form1.dxfLine1[a].x1;
+            nUD_startY.Value = (decimal)Form1.dxfLine1[a].y1;
+            nUD_endeX.Value = (decimal)Form1.dxfLine1[a].x2;
+            nUD_endeY.Value = (decimal)Form1.dxfLine1[a].y2;
+            lb_layer.Text = Convert.ToString(Form1.dxfLine1[a].layer);
+            // Both feeds must lie within 1 to 400.
+            nUD_feedXY.Value = (decimal)Form1.dxfLine1[a].speedXY;
+            nUD_feedZ.Value = (decimal)Form1.dxfLine1[a].speedZ;
+            // Z high must lie within 0 to 20, Z depth within -10 to 0.
+            nUD_hochZ.Value = (decimal)Form1.dxfLine1[a].zhoch;
+            nUD_tiefeZ.Value = (decimal)Form1.dxfLine1[a].ztief;
+          
+        }
+
+
+        private void Button1_Click(object sender, EventArgs e) {
+            Close();
+        }
+
+        private void Line_edit_Activated(object sender, EventArgs e) {
+            bt_ok.Focus();
+        }
+
+        private void NUD_feedXY_ValueChanged(object sender, EventArgs e) {
+
+        }
+
+        private void NUD_tiefeZ_ValueChanged(object sender, EventArgs e) {
+
+        }
+    }
+}
