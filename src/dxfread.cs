@@ -207,6 +207,16 @@ namespace nc_dxf
                 }
 
 
+                if (line1 == "0" && line2 == "LWPOLYLINE")
+                {
+                    LWPolylineModule(theReader);
+                    if (!variablen.custom_mode)
+                    {
+                        zg_Form1.textBox1.AppendText("LWPOLYLINE " + "\r\n");
+                    }
+                }
+
+
 
 
                 // Reading at the end of the loop means the checks above always see the pair read
@@ -624,11 +634,23 @@ namespace nc_dxf
                     Form1.dxfMaster1.Add(new Form1.dxfMaster(zg_Form1.zeileMaster, zg_Form1.zeileArc, "ARC", "keiner", "keiner", -1, -1, false, -1, false, 0,false,false,0));
                     Form1.dxfArc1.Add(new Form1.dxfArc(zg_Form1.zeileArc,zg_Form1.zeileMaster, variablen.mpx, variablen.mpy, variablen.startwinkel, variablen.endewinkel, variablen.radius, 000, 0, 0, 0, variablen.layer, variablen.pos_z_hoch, get_tiefe_layer(variablen.layer), variablen.feed_xy_G01, variablen.feed_z_G01));
                     // The end points are taken directly from the vertices rather than recomputed
-                    // from centre and angles. This keeps them exactly on the polyline.
-                    Form1.dxfArc1[zg_Form1.zeileArc].x1 = variablen.x1;
-                    Form1.dxfArc1[zg_Form1.zeileArc].y1 = variablen.y1;
-                    Form1.dxfArc1[zg_Form1.zeileArc].x2 = variablen.x2;
-                    Form1.dxfArc1[zg_Form1.zeileArc].y2 = variablen.y2;
+                    // from centre and angles. This keeps them exactly on the polyline. Where
+                    // Mp_arc_aus_bulge takes the bulge as clockwise, its angles run from vertex
+                    // i + 1 to vertex i, so the end points are stored in that order.
+                    if (variablen.bulg - 0.001 < 0)
+                    {
+                        Form1.dxfArc1[zg_Form1.zeileArc].x1 = variablen.x2;
+                        Form1.dxfArc1[zg_Form1.zeileArc].y1 = variablen.y2;
+                        Form1.dxfArc1[zg_Form1.zeileArc].x2 = variablen.x1;
+                        Form1.dxfArc1[zg_Form1.zeileArc].y2 = variablen.y1;
+                    }
+                    else
+                    {
+                        Form1.dxfArc1[zg_Form1.zeileArc].x1 = variablen.x1;
+                        Form1.dxfArc1[zg_Form1.zeileArc].y1 = variablen.y1;
+                        Form1.dxfArc1[zg_Form1.zeileArc].x2 = variablen.x2;
+                        Form1.dxfArc1[zg_Form1.zeileArc].y2 = variablen.y2;
+                    }//if bulge<0
 
 
                     zg_Form1.zeileMaster++;
