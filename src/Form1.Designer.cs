@@ -17,6 +17,7 @@ namespace nc_dxf
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.dxfOeffnenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ncCodeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.treeView1 = new System.Windows.Forms.TreeView();
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.menuStrip1.SuspendLayout();
@@ -25,7 +26,8 @@ namespace nc_dxf
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.dxfOeffnenToolStripMenuItem});
+            this.dxfOeffnenToolStripMenuItem,
+            this.ncCodeToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(800, 24);
@@ -37,6 +39,13 @@ namespace nc_dxf
             this.dxfOeffnenToolStripMenuItem.Size = new System.Drawing.Size(90, 20);
             this.dxfOeffnenToolStripMenuItem.Text = "DXF öffnen...";
             this.dxfOeffnenToolStripMenuItem.Click += new System.EventHandler(this.DxfOeffnen_Click);
+            // 
+            // ncCodeToolStripMenuItem
+            // 
+            this.ncCodeToolStripMenuItem.Name = "ncCodeToolStripMenuItem";
+            this.ncCodeToolStripMenuItem.Size = new System.Drawing.Size(110, 20);
+            this.ncCodeToolStripMenuItem.Text = "NC-Code schreiben";
+            this.ncCodeToolStripMenuItem.Click += new System.EventHandler(this.NcCode_Click);
             // 
             // treeView1
             // 
@@ -79,6 +88,7 @@ namespace nc_dxf
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem dxfOeffnenToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ncCodeToolStripMenuItem;
         public System.Windows.Forms.TreeView treeView1;
         public System.Windows.Forms.TextBox textBox1;
     }

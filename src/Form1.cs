@@ -51,6 +51,10 @@ namespace nc_dxf
             variablen.datei_name = datei;
             dxfread.Initialize(this);
             dxfread.ReadFromFile(datei);
+            if (variablen.dxf_lesen_OK)
+            {
+                Daten.konturen_suchen(this);
+            }
         }//dxf_datei_lesen
 
         private void DxfOeffnen_Click(object sender, EventArgs e)
@@ -64,6 +68,12 @@ namespace nc_dxf
                 }
             }
         }//DxfOeffnen_Click
+
+        private void NcCode_Click(object sender, EventArgs e)
+        {
+            ncCode.Initialize(this);
+            ncCode.ncCode_schreiben();
+        }//NcCode_Click
 
         //************************************
         // master entry of every element; referenz is its row in dxfLine1, dxfArc1 or dxfCircle1

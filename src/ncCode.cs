@@ -10,9 +10,7 @@ namespace nc_dxf
     class ncCode
     {
         /// <summary>
-        /// Walks every contour node under the tree root and emits each element in tree order. The
-        /// do-while body runs at least once, so a tree without a first contour node throws even
-        /// when anzahl is 0.
+        /// Walks every contour node under the tree root and emits each element in tree order.
         /// </summary>
         public static void ncCode_schreiben()
         {
@@ -29,7 +27,7 @@ namespace nc_dxf
             // The header must come before any move because it sets millimetres, absolute
             // coordinates, the XY plane and the spindle.
             CNC_anfang();
-            do
+            while (loop < anzahl)
             {
                 // The Tag of a contour node holds how many child elements it has, and that count
                 // drives the inner loop.
@@ -45,7 +43,7 @@ namespace nc_dxf
                 }//for(int schleif2=0;schleif2<
                 //------------------------------------
                 loop++;
-            } while (loop < anzahl);
+            }//while (loop < anzahl)
             // The closing block is written once, after all contours.
             CNC_ende();
         }//ncCode_schreiben
