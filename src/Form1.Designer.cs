@@ -54,6 +54,7 @@ namespace nc_dxf
             this.treeView1.Name = "treeView1";
             this.treeView1.Size = new System.Drawing.Size(250, 526);
             this.treeView1.TabIndex = 1;
+            this.treeView1.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.TreeView1_NodeMouseDoubleClick);
             // 
             // textBox1
             // 

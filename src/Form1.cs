@@ -75,6 +75,40 @@ namespace nc_dxf
             ncCode.ncCode_schreiben();
         }//NcCode_Click
 
+        /// <summary>
+        /// The dialog of the element behind a node of the tree: line_edit for a LINE, arc_edit for
+        /// an ARC. Root, contour and circle nodes have none.
+        /// </summary>
+        public Form element_dialog(TreeNode knoten)
+        {
+            if (knoten.Level != 2)
+            {
+                return null;
+            }
+            variablen.nummer_in_master = Convert.ToInt32(knoten.Tag);
+            if (dxfMaster1[variablen.nummer_in_master].art == "LINE")
+            {
+                return new line_edit();
+            }
+            if (dxfMaster1[variablen.nummer_in_master].art == "ARC")
+            {
+                return new arc_edit();
+            }
+            return null;
+        }//element_dialog
+
+        private void TreeView1_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            Form dialog = element_dialog(e.Node);
+            if (dialog != null)
+            {
+                using (dialog)
+                {
+                    dialog.ShowDialog(this);
+                }
+            }
+        }//TreeView1_NodeMouseDoubleClick
+
         //************************************
         // master entry of every element; referenz is its row in dxfLine1, dxfArc1 or dxfCircle1
         public class dxfMaster

@@ -46,12 +46,13 @@ namespace nc_dxf {
             bt_ok.Focus();
         }
 
+        // A changed feed or depth goes into the line's entry, so the next NC program uses it.
         private void NUD_feedXY_ValueChanged(object sender, EventArgs e) {
-
+            Form1.dxfLine1[Form1.dxfMaster1[variablen.nummer_in_master].referenz].speedXY = (int)nUD_feedXY.Value;
         }
 
         private void NUD_tiefeZ_ValueChanged(object sender, EventArgs e) {
-
+            Form1.dxfLine1[Form1.dxfMaster1[variablen.nummer_in_master].referenz].ztief = (double)nUD_tiefeZ.Value;
         }
     }
 }
