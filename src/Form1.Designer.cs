@@ -18,6 +18,7 @@ namespace nc_dxf
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.dxfOeffnenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ncCodeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.grafikToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.treeView1 = new System.Windows.Forms.TreeView();
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.menuStrip1.SuspendLayout();
@@ -27,7 +28,8 @@ namespace nc_dxf
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.dxfOeffnenToolStripMenuItem,
-            this.ncCodeToolStripMenuItem});
+            this.ncCodeToolStripMenuItem,
+            this.grafikToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(800, 24);
@@ -46,6 +48,14 @@ namespace nc_dxf
             this.ncCodeToolStripMenuItem.Size = new System.Drawing.Size(110, 20);
             this.ncCodeToolStripMenuItem.Text = "NC-Code schreiben";
             this.ncCodeToolStripMenuItem.Click += new System.EventHandler(this.NcCode_Click);
+            // 
+            // grafikToolStripMenuItem
+            // 
+            this.grafikToolStripMenuItem.Enabled = false;
+            this.grafikToolStripMenuItem.Name = "grafikToolStripMenuItem";
+            this.grafikToolStripMenuItem.Size = new System.Drawing.Size(50, 20);
+            this.grafikToolStripMenuItem.Text = "Grafik";
+            this.grafikToolStripMenuItem.Click += new System.EventHandler(this.Grafik_Click);
             // 
             // treeView1
             // 
@@ -90,6 +100,7 @@ namespace nc_dxf
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem dxfOeffnenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ncCodeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem grafikToolStripMenuItem;
         public System.Windows.Forms.TreeView treeView1;
         public System.Windows.Forms.TextBox textBox1;
     }

@@ -55,6 +55,7 @@ namespace nc_dxf
             {
                 Daten.konturen_suchen(this);
             }
+            grafikToolStripMenuItem.Enabled = variablen.dxf_lesen_OK;
         }//dxf_datei_lesen
 
         private void DxfOeffnen_Click(object sender, EventArgs e)
@@ -74,6 +75,13 @@ namespace nc_dxf
             ncCode.Initialize(this);
             ncCode.ncCode_schreiben();
         }//NcCode_Click
+
+        private void Grafik_Click(object sender, EventArgs e)
+        {
+            Form2 grafik = new Form2();
+            ncCode.Initialize(grafik);
+            grafik.Show();
+        }//Grafik_Click
 
         /// <summary>
         /// The dialog of the element behind a node of the tree: line_edit for a LINE, arc_edit for
