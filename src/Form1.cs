@@ -154,44 +154,49 @@ namespace nc_dxf
             }
         }//class dxfMaster
 
-        public class dxfLine
+        // what lines, arcs and circles share: their master row, layer, heights and feeds
+        public class dxfElement
         {
             public int nr, master;
-            public double x1, y1, x2, y2;
             public string layer;
             public double zhoch, ztief;
             public int speedXY, speedZ;
 
-            public dxfLine(int nr, int master, double x1, double y1, double x2, double y2, string layer, double zhoch, double ztief, int speedXY, int speedZ)
+            protected dxfElement(int nr, int master, string layer, double zhoch, double ztief, int speedXY, int speedZ)
             {
                 this.nr = nr;
                 this.master = master;
-                this.x1 = x1;
-                this.y1 = y1;
-                this.x2 = x2;
-                this.y2 = y2;
                 this.layer = layer;
                 this.zhoch = zhoch;
                 this.ztief = ztief;
                 this.speedXY = speedXY;
                 this.speedZ = speedZ;
             }
+        }//class dxfElement
+
+        public class dxfLine : dxfElement
+        {
+            public double x1, y1, x2, y2;
+
+            public dxfLine(int nr, int master, double x1, double y1, double x2, double y2, string layer, double zhoch, double ztief, int speedXY, int speedZ)
+                : base(nr, master, layer, zhoch, ztief, speedXY, speedZ)
+            {
+                this.x1 = x1;
+                this.y1 = y1;
+                this.x2 = x2;
+                this.y2 = y2;
+            }
         }//class dxfLine
 
         // runs counter-clockwise from (x1,y1) at startwinkel to (x2,y2) at endewinkel
-        public class dxfArc
+        public class dxfArc : dxfElement
         {
-            public int nr, master;
             public double mpx, mpy, startwinkel, endewinkel, radius;
             public double x1, y1, x2, y2;
-            public string layer;
-            public double zhoch, ztief;
-            public int speedXY, speedZ;
 
             public dxfArc(int nr, int master, double mpx, double mpy, double startwinkel, double endewinkel, double radius, double x1, double y1, double x2, double y2, string layer, double zhoch, double ztief, int speedXY, int speedZ)
+                : base(nr, master, layer, zhoch, ztief, speedXY, speedZ)
             {
-                this.nr = nr;
-                this.master = master;
                 this.mpx = mpx;
                 this.mpy = mpy;
                 this.startwinkel = startwinkel;
@@ -201,34 +206,19 @@ namespace nc_dxf
                 this.y1 = y1;
                 this.x2 = x2;
                 this.y2 = y2;
-                this.layer = layer;
-                this.zhoch = zhoch;
-                this.ztief = ztief;
-                this.speedXY = speedXY;
-                this.speedZ = speedZ;
             }
         }//class dxfArc
 
-        public class dxfCircle
+        public class dxfCircle : dxfElement
         {
-            public int nr, master;
             public double mpx, mpy, radius;
-            public string layer;
-            public double zhoch, ztief;
-            public int speedXY, speedZ;
 
             public dxfCircle(int nr, int master, double mpx, double mpy, double radius, string layer, double zhoch, double ztief, int speedXY, int speedZ)
+                : base(nr, master, layer, zhoch, ztief, speedXY, speedZ)
             {
-                this.nr = nr;
-                this.master = master;
                 this.mpx = mpx;
                 this.mpy = mpy;
                 this.radius = radius;
-                this.layer = layer;
-                this.zhoch = zhoch;
-                this.ztief = ztief;
-                this.speedXY = speedXY;
-                this.speedZ = speedZ;
             }
         }//class dxfCircle
 
