@@ -207,13 +207,16 @@ namespace nc_dxf
                 }
 
 
+                // The module stops at the group code 0 of the next entity and hands that pair
+                // back, so the next pass checks it without reading a new one.
                 if (line1 == "0" && line2 == "LWPOLYLINE")
                 {
-                    LWPolylineModule(theReader);
+                    LWPolylineModule(theReader, out line1, out line2);
                     if (!variablen.custom_mode)
                     {
                         zg_Form1.textBox1.AppendText("LWPOLYLINE " + "\r\n");
                     }
+                    continue;
                 }
 
 
@@ -486,9 +489,11 @@ namespace nc_dxf
 
         /// <summary>
         /// Collects the vertices of a lightweight polyline into dxfPunkt1, then turns each pair of
-        /// neighbouring vertices into one line or arc entry.
+        /// neighbouring vertices into one line or arc entry. A closed polyline also gets the
+        /// segment from its last vertex back to the first. The group code 0 pair that ends the
+        /// entity is returned in line1 and line2.
         /// </summary>
-        static void LWPolylineModule(StreamReader reader)
+        static void LWPolylineModule(StreamReader reader, out string line1, out string line2)
         {
 
             variablen.px = 0;
@@ -502,11 +507,10 @@ namespace nc_dxf
 
 
 
-            string line1, line2;
 
 
-            // The loop stops only at the value "ENDSEC". Every 10/20/42 pair up to the end of the
-            // section therefore goes into the vertex list.
+            // The loop stops at group code 0, which begins the next entity or ENDSEC. Only this
+            // entity's 10/20/42 pairs therefore go into the vertex list.
             do
             {
 
@@ -564,24 +568,28 @@ namespace nc_dxf
 
 
 
-            } while (line2 != "ENDSEC");
+            } while (line1 != "0");
 
             //...Ende der do-While-Schleife
 
 
 
-            for (int i = 0; i < Form1.dxfPunkt1.Count() - 1; i++)
+            // Bit 1 of group 70 marks a closed polyline: one more segment, back to vertex 0.
+            int segmente = Form1.dxfPunkt1.Count() - 1 + (variablen.openOrClosed & 1);
+            for (int i = 0; i < segmente; i++)
             {
+                int naechster = (i + 1) % Form1.dxfPunkt1.Count();
 
                 // The bulge on vertex i shapes the segment from i to i + 1. By the DXF standard
                 // the bulge is the tangent of a quarter of the included angle: 1 is a half circle,
-                // and a negative value runs clockwise. With 3 vertices the loop makes 2 segments.
+                // and a negative value runs clockwise. With 3 vertices the loop makes 2 segments,
+                // 3 if the polyline is closed.
                 if (Form1.dxfPunkt1[i].bulg == 0) //Gerade
                 {
                     variablen.x1 = Form1.dxfPunkt1[i].px;
                     variablen.y1 = Form1.dxfPunkt1[i].py;
-                    variablen.x2 = Form1.dxfPunkt1[i + 1].px;
-                    variablen.y2 = Form1.dxfPunkt1[i + 1].py;
+                    variablen.x2 = Form1.dxfPunkt1[naechster].px;
+                    variablen.y2 = Form1.dxfPunkt1[naechster].py;
                     variablen.layer = Form1.dxfPunkt1[i].layer;
 
 
@@ -605,8 +613,8 @@ namespace nc_dxf
                 {
                     variablen.x1 = Form1.dxfPunkt1[i].px;
                     variablen.y1 = Form1.dxfPunkt1[i].py;
-                    variablen.x2 = Form1.dxfPunkt1[i + 1].px;
-                    variablen.y2 = Form1.dxfPunkt1[i + 1].py;
+                    variablen.x2 = Form1.dxfPunkt1[naechster].px;
+                    variablen.y2 = Form1.dxfPunkt1[naechster].py;
                     variablen.bulg = Form1.dxfPunkt1[i].bulg;
                     variablen.mpx = 0;
                     variablen.mpy = 0;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 
 namespace nc_dxf.Tests
@@ -46,6 +47,22 @@ namespace nc_dxf.Tests
                 Assert.Contains("LWPOLYLINE \r\n", log);
             }
             variablen.zTief_layer[1] = -1.0;
+        }
+
+        [Fact]
+        public void Geschlossene_Polylinie_bekommt_ihre_Schlussseite_und_das_Element_danach_wird_gelesen()
+        {
+            using (Form1 form = Zeichnung.Lesen(
+                Zeichnung.LWPolyline("0", true, 10, 10, 0, 50, 10, 0, 50, 30, 0, 10, 30, 1),
+                Zeichnung.Circle("1", 30, 20, 5)))
+            {
+                Assert.Equal(new[] { 3, 1, 1 }, new[] { Form1.dxfLine1.Count, Form1.dxfArc1.Count, Form1.dxfCircle1.Count });
+                Assert.Equal(new[] { 30.0, 20, 5 }, new[] { Form1.dxfCircle1[0].mpx, Form1.dxfCircle1[0].mpy, Form1.dxfCircle1[0].radius });
+                Form1.dxfArc schluss = Form1.dxfArc1[0];
+                Assert.Equal(new[] { 10.0, 30, 10, 10 }, new[] { schluss.x1, schluss.y1, schluss.x2, schluss.y2 });
+                Assert.Equal(2, form.treeView1.Nodes[0].Nodes.Count);
+                Assert.All(Form1.dxfMaster1.Where(m => m.art != "CIRCLE"), m => Assert.True(m.kontur_geschlossen));
+            }
         }
 
         [Fact]

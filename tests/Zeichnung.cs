@@ -28,10 +28,16 @@ namespace nc_dxf.Tests
             return Paare("0", "CIRCLE", "8", layer, "10", mpx, "20", mpy, "30", 0, "40", radius);
         }
 
-        // Each vertex is x, y, bulge; the module reads up to ENDSEC, so it comes last.
+        // Each vertex is x, y, bulge; the module reads up to the next entity's group code 0.
         public static string LWPolyline(string layer, params double[] punkte)
         {
-            StringBuilder text = new StringBuilder(Paare("0", "LWPOLYLINE", "8", layer, "90", punkte.Length / 3, "70", 0));
+            return LWPolyline(layer, false, punkte);
+        }
+
+        // A closed one has bit 1 of group 70 set.
+        public static string LWPolyline(string layer, bool geschlossen, params double[] punkte)
+        {
+            StringBuilder text = new StringBuilder(Paare("0", "LWPOLYLINE", "8", layer, "90", punkte.Length / 3, "70", geschlossen ? 1 : 0));
             for (int i = 0; i < punkte.Length; i += 3)
             {
                 text.Append(Paare("10", punkte[i], "20", punkte[i + 1], "42", punkte[i + 2]));
