@@ -22,10 +22,8 @@ namespace nc_dxf
             //                     bulge < 0: Der Bogen verläuft im Uhrzeigersinn
             //                     bulge > 0: Der Bogen verläuft gegen den Uhrzeigersinn
             //**************************
-            bulge = bulge - 0.001; //0.001 = genauigkeit der rechnungen
-            // The bulge is first lowered by 0.001, which also shifts an exact bulge of 0 to the
-            // clockwise branch. The included angle is 4*atan(|bulge|), so a bulge of 1 gives pi, a
-            // half circle.
+            // The included angle is 4*atan(|bulge|), so a bulge of 1 gives pi, a half circle. A
+            // bulge of 0 is a straight segment and is not passed here.
             mpx = 0;
             mpy = 0;
             double a = Math.Abs(Math.Atan(bulge) * 4);    // der Winkel vom Mittelpunkt aus zwischen p1 und p2
@@ -42,10 +40,10 @@ namespace nc_dxf
             // Berechnung des Radius des Bogens aus bulge
 
             double d = Math.Sqrt(Math.Pow(p1x - p2x, 2) + Math.Pow(p1y - p2y, 2));
-            // r = d*sin(b)/sin(a) with b = (pi - a)/2. For a = pi/2 and d = 1.414 this gives r =
-            // 1. When a is 0, sin(a) is 0 and r becomes infinite or NaN.
+            // r = d/(2*cos(b)) with b = (pi - a)/2, the angle between chord and radius. For a = pi/2
+            // and d = 1.414 this gives r = 1, for a half circle (b = 0) r = d/2.
             double b = (Math.PI - a) / 2;
-            double r = d * Math.Sin(b) / Math.Sin(a);
+            double r = d / (2 * Math.Cos(b));
             //*****
 
             //*****
@@ -70,7 +68,7 @@ namespace nc_dxf
             if (!umgedreht)
             {
                 // Offsets the chord midpoint along the perpendicular by (d/2)*sqrt((2r/d)^2 - 1).
-                // If rounding makes 2r/d slightly below 1, the square root gives NaN.
+                // 2r/d = 1/cos(b) is never below 1, so the square root stays real.
                 mpx = (p1x + p2x) / 2 - positiv * ((p1y - p2y) / 2) * Math.Sqrt(Math.Pow(2 * r / d, 2) - 1);
                 mpy = (p1y + p2y) / 2 + positiv * ((p1x - p2x) / 2) * Math.Sqrt(Math.Pow(2 * r / d, 2) - 1);
             }

@@ -645,7 +645,7 @@ namespace nc_dxf
                     // from centre and angles. This keeps them exactly on the polyline. Where
                     // Mp_arc_aus_bulge takes the bulge as clockwise, its angles run from vertex
                     // i + 1 to vertex i, so the end points are stored in that order.
-                    if (variablen.bulg - 0.001 < 0)
+                    if (variablen.bulg < 0)
                     {
                         Form1.dxfArc1[zg_Form1.zeileArc].x1 = variablen.x2;
                         Form1.dxfArc1[zg_Form1.zeileArc].y1 = variablen.y2;

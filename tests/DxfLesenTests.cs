@@ -68,9 +68,9 @@ namespace nc_dxf.Tests
         [Fact]
         public void Polylinie_Bogen_laufen_gegen_den_Uhrzeigersinn_von_Anfang_zu_Ende()
         {
-            using (Zeichnung.Lesen(Zeichnung.LWPolyline("0", 0, 0, 1, 10, 0, -1, 20, 0, 0)))
+            using (Zeichnung.Lesen(Zeichnung.LWPolyline("0", 0, 0, 1, 10, 0, -1, 20, 0, 0.1, 30, 0, 0.0005, 40, 0, 0)))
             {
-                Assert.Equal(2, Form1.dxfArc1.Count);
+                Assert.Equal(4, Form1.dxfArc1.Count);
                 Form1.dxfArc positiv = Form1.dxfArc1[0];
                 Form1.dxfArc negativ = Form1.dxfArc1[1];
                 Assert.Equal(new[] { 0.0, 0, 10, 0 }, new[] { positiv.x1, positiv.y1, positiv.x2, positiv.y2 });
@@ -79,9 +79,12 @@ namespace nc_dxf.Tests
                 Assert.Equal(0, positiv.mpy, 1);
                 Assert.Equal(15, negativ.mpx, 1);
                 Assert.Equal(0, negativ.mpy, 1);
+                // small bulges: r = 5/sin(2*atan(bulge)), centre above the chord by 5/tan(2*atan(bulge))
+                Assert.Equal(new[] { 5.0, 5, 25.25, 5000.001 }, Form1.dxfArc1.Select(a => Math.Round(a.radius, 3)));
+                Assert.Equal(new[] { 0.0, 0, 24.75, 4999.999 }, Form1.dxfArc1.Select(a => Math.Round(a.mpy, 3)));
+                Assert.Equal(new[] { 30.0, 0, 40, 0 }, new[] { Form1.dxfArc1[3].x1, Form1.dxfArc1[3].y1, Form1.dxfArc1[3].x2, Form1.dxfArc1[3].y2 });
                 foreach (Form1.dxfArc arc in Form1.dxfArc1)
                 {
-                    Assert.Equal(5, arc.radius, 1);
                     Assert.Equal(arc.x1, arc.mpx + arc.radius * Math.Cos(arc.startwinkel * Math.PI / 180), 1);
                     Assert.Equal(arc.y1, arc.mpy + arc.radius * Math.Sin(arc.startwinkel * Math.PI / 180), 1);
                     Assert.Equal(arc.x2, arc.mpx + arc.radius * Math.Cos(arc.endewinkel * Math.PI / 180), 1);
