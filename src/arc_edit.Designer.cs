@@ -216,7 +216,7 @@ namespace nc_dxf
             this.nUD_radius.DecimalPlaces = 3;
             this.nUD_radius.Location = new System.Drawing.Point(301, 234);
             this.nUD_radius.Maximum = new decimal(new int[] {
-            999,
+            99999,
             0,
             0,
             0});
@@ -234,10 +234,15 @@ namespace nc_dxf
             this.nUD_mpy.DecimalPlaces = 3;
             this.nUD_mpy.Location = new System.Drawing.Point(175, 234);
             this.nUD_mpy.Maximum = new decimal(new int[] {
-            999,
+            99999,
             0,
             0,
             0});
+            this.nUD_mpy.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
             this.nUD_mpy.Name = "nUD_mpy";
             this.nUD_mpy.Size = new System.Drawing.Size(94, 26);
             this.nUD_mpy.TabIndex = 30;
@@ -301,10 +306,15 @@ namespace nc_dxf
             this.nUD_mpx.DecimalPlaces = 3;
             this.nUD_mpx.Location = new System.Drawing.Point(47, 234);
             this.nUD_mpx.Maximum = new decimal(new int[] {
-            999,
+            99999,
             0,
             0,
             0});
+            this.nUD_mpx.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
             this.nUD_mpx.Name = "nUD_mpx";
             this.nUD_mpx.Size = new System.Drawing.Size(94, 26);
             this.nUD_mpx.TabIndex = 23;
@@ -367,10 +377,15 @@ namespace nc_dxf
             this.nUD_start_y.DecimalPlaces = 3;
             this.nUD_start_y.Location = new System.Drawing.Point(179, 364);
             this.nUD_start_y.Maximum = new decimal(new int[] {
-            999,
+            99999,
             0,
             0,
             0});
+            this.nUD_start_y.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
             this.nUD_start_y.Name = "nUD_start_y";
             this.nUD_start_y.Size = new System.Drawing.Size(94, 26);
             this.nUD_start_y.TabIndex = 50;
@@ -398,10 +413,15 @@ namespace nc_dxf
             this.nUD_start_x.DecimalPlaces = 3;
             this.nUD_start_x.Location = new System.Drawing.Point(51, 364);
             this.nUD_start_x.Maximum = new decimal(new int[] {
-            999,
+            99999,
             0,
             0,
             0});
+            this.nUD_start_x.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
             this.nUD_start_x.Name = "nUD_start_x";
             this.nUD_start_x.Size = new System.Drawing.Size(94, 26);
             this.nUD_start_x.TabIndex = 47;
@@ -411,10 +431,15 @@ namespace nc_dxf
             this.nUD_ende_y.DecimalPlaces = 3;
             this.nUD_ende_y.Location = new System.Drawing.Point(179, 431);
             this.nUD_ende_y.Maximum = new decimal(new int[] {
-            999,
+            99999,
             0,
             0,
             0});
+            this.nUD_ende_y.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
             this.nUD_ende_y.Name = "nUD_ende_y";
             this.nUD_ende_y.Size = new System.Drawing.Size(94, 26);
             this.nUD_ende_y.TabIndex = 54;
@@ -442,10 +467,15 @@ namespace nc_dxf
             this.nUD_ende_x.DecimalPlaces = 3;
             this.nUD_ende_x.Location = new System.Drawing.Point(51, 431);
             this.nUD_ende_x.Maximum = new decimal(new int[] {
-            999,
+            99999,
             0,
             0,
             0});
+            this.nUD_ende_x.Minimum = new decimal(new int[] {
+            99999,
+            0,
+            0,
+            -2147483648});
             this.nUD_ende_x.Name = "nUD_ende_x";
             this.nUD_ende_x.Size = new System.Drawing.Size(94, 26);
             this.nUD_ende_x.TabIndex = 51;

@@ -163,7 +163,8 @@ namespace nc_dxf {
             this.nUD_startY.DecimalPlaces = 3;
             this.nUD_startY.Increment = new decimal(new int[] { 1, 0, 0, 196608 });
             this.nUD_startY.Location = new System.Drawing.Point(173, 228);
-            this.nUD_startY.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
+            this.nUD_startY.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
+            this.nUD_startY.Minimum = new decimal(new int[] { 99999, 0, 0, -2147483648 });
             this.nUD_startY.Name = "nUD_startY";
             this.nUD_startY.Size = new System.Drawing.Size(94, 26);
             this.nUD_startY.TabIndex = 30;
@@ -218,7 +219,8 @@ namespace nc_dxf {
             this.nUD_startX.DecimalPlaces = 3;
             this.nUD_startX.Increment = new decimal(new int[] { 1, 0, 0, 196608 });
             this.nUD_startX.Location = new System.Drawing.Point(45, 228);
-            this.nUD_startX.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
+            this.nUD_startX.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
+            this.nUD_startX.Minimum = new decimal(new int[] { 99999, 0, 0, -2147483648 });
             this.nUD_startX.Name = "nUD_startX";
             this.nUD_startX.Size = new System.Drawing.Size(94, 26);
             this.nUD_startX.TabIndex = 23;
@@ -237,7 +239,8 @@ namespace nc_dxf {
             this.nUD_endeY.DecimalPlaces = 3;
             this.nUD_endeY.Increment = new decimal(new int[] { 1, 0, 0, 196608 });
             this.nUD_endeY.Location = new System.Drawing.Point(174, 298);
-            this.nUD_endeY.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
+            this.nUD_endeY.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
+            this.nUD_endeY.Minimum = new decimal(new int[] { 99999, 0, 0, -2147483648 });
             this.nUD_endeY.Name = "nUD_endeY";
             this.nUD_endeY.Size = new System.Drawing.Size(94, 26);
             this.nUD_endeY.TabIndex = 46;
@@ -265,7 +268,8 @@ namespace nc_dxf {
             this.nUD_endeX.DecimalPlaces = 3;
             this.nUD_endeX.Increment = new decimal(new int[] { 1, 0, 0, 196608 });
             this.nUD_endeX.Location = new System.Drawing.Point(46, 298);
-            this.nUD_endeX.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
+            this.nUD_endeX.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
+            this.nUD_endeX.Minimum = new decimal(new int[] { 99999, 0, 0, -2147483648 });
             this.nUD_endeX.Name = "nUD_endeX";
             this.nUD_endeX.Size = new System.Drawing.Size(94, 26);
             this.nUD_endeX.TabIndex = 43;

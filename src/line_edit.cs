@@ -21,8 +21,8 @@ namespace nc_dxf {
 
             // referenz is an index into Form1.dxfLine1, not into the master list.
             int a = Form1.dxfMaster1[variablen.nummer_in_master].referenz; 
-            // Value throws ArgumentOutOfRangeException outside the designer range, here 0 to 999,
-            // so a start X of -5.0 stops the load.
+            // Value throws ArgumentOutOfRangeException outside the designer range, here -99999 to
+            // 99999 for the coordinates.
             nUD_startX.Value = (decimal)Form1.dxfLine1[a].x1;
             nUD_startY.Value = (decimal)Form1.dxfLine1[a].y1;
             nUD_endeX.Value = (decimal)Form1.dxfLine1[a].x2;

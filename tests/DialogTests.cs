@@ -39,6 +39,13 @@ namespace nc_dxf.Tests
                         new[] { "nUD_startX", "nUD_startY", "nUD_endeX", "nUD_endeY", "nUD_feedXY", "nUD_feedZ", "nUD_hochZ", "nUD_tiefeZ" }.Select(n => Wert(dialog, n)));
                 }
             }
+            // negative coordinates and ones above 999
+            using (Form1 form = Zeichnung.Lesen(Zeichnung.Line("0", -5, -3, 1200, 4)))
+            using (Form dialog = form.element_dialog(Element(form, 0)))
+            {
+                dialog.Show();
+                Assert.Equal(new[] { -5m, -3, 1200, 4 }, new[] { "nUD_startX", "nUD_startY", "nUD_endeX", "nUD_endeY" }.Select(n => Wert(dialog, n)));
+            }
         }
 
         [Fact]
@@ -52,6 +59,13 @@ namespace nc_dxf.Tests
                 Assert.Equal(new[] { "1", "ARC", "1", "1" }, new[] { "lb_nummer_in_master", "lb_art_in_master", "lb_kontur", "lb_layer" }.Select(n => dialog.Controls[n].Text));
                 Assert.Equal(new[] { 30m, 0, 5, 0, 90, 35, 0, 5 },
                     new[] { "nUD_mpx", "nUD_mpy", "nUD_radius", "nUD_start_wi", "nUD_ende_wi", "nUD_start_x", "nUD_start_y", "nUD_ende_y" }.Select(n => decimal.Round(Wert(dialog, n), 6)));
+            }
+            using (Form1 form = Zeichnung.Lesen(Zeichnung.Arc("0", -1000, -20, 1500, 0, 90)))
+            using (Form dialog = form.element_dialog(Element(form, 0)))
+            {
+                dialog.Show();
+                Assert.Equal(new[] { -1000m, -20, 1500, 500, -20, -1000, 1480 },
+                    new[] { "nUD_mpx", "nUD_mpy", "nUD_radius", "nUD_start_x", "nUD_start_y", "nUD_ende_x", "nUD_ende_y" }.Select(n => decimal.Round(Wert(dialog, n), 6)));
             }
         }
 
