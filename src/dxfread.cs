@@ -226,10 +226,11 @@ namespace nc_dxf
                 // on the previous pass.
                 GetLineCouple(theReader, out line1, out line2);
 
-            } while (line2 != "EOF");
+            } while (line2 != "EOF" && line2 != null);
 
 
-            variablen.dxf_lesen_OK = true;
+            // A file that ends without the EOF marker stops the loop too, but counts as not read.
+            variablen.dxf_lesen_OK = (line2 == "EOF");
             theReader.DiscardBufferedData();
             theSourceFile = null;
             theReader.Close();
@@ -334,7 +335,7 @@ namespace nc_dxf
                     zg_Form1.zeileLinie++;
                 }
 
-            } while (line1 != "21");
+            } while (line1 != "21" && line1 != null);
 
 
 
@@ -391,7 +392,7 @@ namespace nc_dxf
 
                 }
 
-            } while (line1 != "40");
+            } while (line1 != "40" && line1 != null);
 
 
 
@@ -479,7 +480,7 @@ namespace nc_dxf
                 }
 
 
-            } while (line1 != "51");
+            } while (line1 != "51" && line1 != null);
 
 
         }
@@ -568,7 +569,7 @@ namespace nc_dxf
 
 
 
-            } while (line1 != "0");
+            } while (line1 != "0" && line1 != null);
 
             //...Ende der do-While-Schleife
 

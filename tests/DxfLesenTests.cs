@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -47,6 +48,30 @@ namespace nc_dxf.Tests
                 Assert.Contains("LWPOLYLINE \r\n", log);
             }
             variablen.zTief_layer[1] = -1.0;
+        }
+
+        [Fact]
+        public void Abgebrochene_Datei_endet_und_gilt_nicht_als_gelesen()
+        {
+            // each file is cut before the text given with it: the EOF marker or an entity's last pair
+            var faelle = new[] {
+                Tuple.Create(Zeichnung.Line("0", 0, 0, 10, 0), "EOF"),
+                Tuple.Create(Zeichnung.Line("0", 0, 0, 10, 0), "21\r\n"),
+                Tuple.Create(Zeichnung.Arc("0", 0, 0, 10, 0, 90), "51\r\n"),
+                Tuple.Create(Zeichnung.Circle("0", 0, 0, 5), "40\r\n"),
+                Tuple.Create(Zeichnung.LWPolyline("0", 0, 0, 0, 10, 0, 0), "0\r\nENDSEC") };
+            foreach (var fall in faelle)
+            {
+                string pfad = Zeichnung.Datei("AC1015", fall.Item1);
+                string ganz = File.ReadAllText(pfad);
+                File.WriteAllText(pfad, ganz.Substring(0, ganz.LastIndexOf(fall.Item2)));
+                using (Form1 form = new Form1())
+                {
+                    form.dxf_datei_lesen(pfad);
+                    Assert.False(variablen.dxf_lesen_OK);
+                    Assert.Empty(form.treeView1.Nodes);
+                }
+            }
         }
 
         [Fact]
