@@ -71,14 +71,15 @@ namespace nc_dxf
 
             do
             {
-                // Group code 1 carries the version string from the header. R10 to R13 return at
-                // once, before any entity is read.
+                // Group code 1 carries the version string from the header. R10 to R13 close the
+                // file and return at once, before any entity is read.
                 if (line1 == "1" && line2 == "AC1006")
                 {
 
 
                     variablen.acad_version = "AutoCAD R10";
                     MessageBox.Show("Die Dxf Version >>>" + variablen.acad_version + "<<< wird von dieser Software nicht unterstützt.\r\nBitte versuchen Sie es nochmal mit AutoCAD Version R14 oder höher.");
+                    theReader.Close();
                     return;
                 }
 
@@ -90,6 +91,7 @@ namespace nc_dxf
 
                     variablen.acad_version = "AutoCAD R11/12";
                     MessageBox.Show("Die Dxf Version >>>" + variablen.acad_version + "<<< wird von dieser Software nicht unterstützt.\r\nBitte versuchen Sie es nochmal mit AutoCAD Version R14 oder höher.");
+                    theReader.Close();
                     return;
                 }
 
@@ -100,6 +102,7 @@ namespace nc_dxf
 
                     variablen.acad_version = "AutoCAD R13";
                     MessageBox.Show("Die Dxf Version >>>" + variablen.acad_version + "<<< wird von dieser Software nicht unterstützt.\r\nBitte versuchen Sie es nochmal mit AutoCAD Version R14 oder höher.");
+                    theReader.Close();
                     return;
                 }
 
