@@ -47,7 +47,7 @@ namespace nc_dxf
                 {
                     // DrawArc turns clockwise on the screen, from the start angle by the sweep
                     double startwi, endewi, langewi;
-                    Rechnen.Acr_acad_2_graf(arc.startwinkel, arc.endewinkel, out startwi, out endewi, out langewi);
+                    Rechnen.Arc_acad_2_graf(arc.startwinkel, arc.endewinkel, out startwi, out endewi, out langewi);
                     float r = (float)arc.radius * masstab;
                     g.DrawArc(stift, bild_x(arc.mpx) - r, bild_y(arc.mpy) - r, 2 * r, 2 * r, (float)startwi, (float)langewi);
                 }

@@ -136,28 +136,28 @@ namespace nc_dxf
             p2y = mpy + radius * Math.Sin(end);
         }//Arc_anfang_ende_koordinaten
         //******************
-        public static void Acr_acad_2_graf(double acad_startwi, double acad_endewi, out double grav_startwi, out double grav_endewi, out double grav_langewi)
+        public static void Arc_acad_2_graf(double acad_startwi, double acad_endewi, out double graf_startwi, out double graf_endewi, out double graf_langewi)
         {
             /**************************
             //##############
             // Variable        Beschreibung
             // acad_start,  acad_end       Winkel in ACAD
-            // grav_start,  grav_end       Winkel im Grafik-Monitor
-            // grav_langewi                lange Winkelstrecke im Grafik-Monitor
+            // graf_start,  graf_end       Winkel im Grafik-Monitor
+            // graf_langewi                lange Winkelstrecke im Grafik-Monitor
             //##############
        
             //**************************/
 
-            if (acad_startwi < acad_endewi) grav_langewi = (acad_endewi - acad_startwi);
-            else grav_langewi = Math.Abs((acad_startwi - acad_endewi) - 360);
+            if (acad_startwi < acad_endewi) graf_langewi = (acad_endewi - acad_startwi);
+            else graf_langewi = Math.Abs((acad_startwi - acad_endewi) - 360);
 
 
             // Mirrors the angles with 360 - angle, which turns counter-clockwise into clockwise,
             // so the start and end are exchanged. Start 30 and end 90 become 270 and 330.
-            grav_startwi = Math.Abs(360 - acad_endewi);
-            grav_endewi = Math.Abs(360 - acad_startwi);
+            graf_startwi = Math.Abs(360 - acad_endewi);
+            graf_endewi = Math.Abs(360 - acad_startwi);
 
-        }//Acr_acad_2_graf
+        }//Arc_acad_2_graf
 
         //****************************
         public static bool Vergleiche(double p1x, double p1y, double p2x, double p2y)

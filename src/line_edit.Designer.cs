@@ -18,7 +18,7 @@ namespace nc_dxf {
             this.nUD_feedZ = new System.Windows.Forms.NumericUpDown();
             this.nUD_feedXY = new System.Windows.Forms.NumericUpDown();
             this.lb_tiefeZ = new System.Windows.Forms.Label();
-            this.lb__feedZ = new System.Windows.Forms.Label();
+            this.lb_feedZ = new System.Windows.Forms.Label();
             this.lb_feedXY = new System.Windows.Forms.Label();
             this.bt_ok = new System.Windows.Forms.Button();
             this.nUD_startY = new System.Windows.Forms.NumericUpDown();
@@ -130,14 +130,14 @@ namespace nc_dxf {
             this.lb_tiefeZ.TabIndex = 35;
             this.lb_tiefeZ.Text = "Z Tiefe ";
             // 
-            // lb__feedZ
+            // lb_feedZ
             // 
-            this.lb__feedZ.AutoSize = true;
-            this.lb__feedZ.Location = new System.Drawing.Point(169, 337);
-            this.lb__feedZ.Name = "lb__feedZ";
-            this.lb__feedZ.Size = new System.Drawing.Size(64, 20);
-            this.lb__feedZ.TabIndex = 34;
-            this.lb__feedZ.Text = "Feed  Z";
+            this.lb_feedZ.AutoSize = true;
+            this.lb_feedZ.Location = new System.Drawing.Point(169, 337);
+            this.lb_feedZ.Name = "lb_feedZ";
+            this.lb_feedZ.Size = new System.Drawing.Size(64, 20);
+            this.lb_feedZ.TabIndex = 34;
+            this.lb_feedZ.Text = "Feed  Z";
             // 
             // lb_feedXY
             // 
@@ -372,7 +372,7 @@ namespace nc_dxf {
             this.Controls.Add(this.nUD_feedZ);
             this.Controls.Add(this.nUD_feedXY);
             this.Controls.Add(this.lb_tiefeZ);
-            this.Controls.Add(this.lb__feedZ);
+            this.Controls.Add(this.lb_feedZ);
             this.Controls.Add(this.lb_feedXY);
             this.Controls.Add(this.bt_ok);
             this.Controls.Add(this.nUD_startY);
@@ -410,7 +410,7 @@ namespace nc_dxf {
         private System.Windows.Forms.NumericUpDown nUD_feedZ;
         private System.Windows.Forms.NumericUpDown nUD_feedXY;
         private System.Windows.Forms.Label lb_tiefeZ;
-        private System.Windows.Forms.Label lb__feedZ;
+        private System.Windows.Forms.Label lb_feedZ;
         private System.Windows.Forms.Label lb_feedXY;
         private System.Windows.Forms.Button bt_ok;
         private System.Windows.Forms.NumericUpDown nUD_startY;

@@ -303,15 +303,15 @@ namespace nc_dxf
         }//    ncArc_G03_eingebettet
         //*************************************
         //master_nummer
-        public static void gCode_from_master(int lfd_master_mummer)
+        public static void gCode_from_master(int lfd_master_nummer)
         {//master_referenz
-            string art = Form1.dxfMaster1[lfd_master_mummer].art;
-            int referenz = Form1.dxfMaster1[lfd_master_mummer].referenz;
-            int start1 = Form1.dxfMaster1[lfd_master_mummer].nr_partner_anfang;
-            int ende1 = Form1.dxfMaster1[lfd_master_mummer].nr_partner_ende;
+            string art = Form1.dxfMaster1[lfd_master_nummer].art;
+            int referenz = Form1.dxfMaster1[lfd_master_nummer].referenz;
+            int start1 = Form1.dxfMaster1[lfd_master_nummer].nr_partner_anfang;
+            int ende1 = Form1.dxfMaster1[lfd_master_nummer].nr_partner_ende;
             double mpx = 0, mpy = 0, radius = 0, x1 = 0, y1 = 0, x2 = 0, y2 = 0, zhoch = 0, ztief = 0;
             int speedxy = 0, speedz = 0;
-            bool swap = Form1.dxfMaster1[lfd_master_mummer].swap;
+            bool swap = Form1.dxfMaster1[lfd_master_nummer].swap;
 
             // Circles ignore element_type and swap and are always cut clockwise from their
             // leftmost point.
@@ -319,7 +319,7 @@ namespace nc_dxf
             {
                 if (variablen.custom_mode == false)
                 {
-                    zg_Form1.textBox1.AppendText(Convert.ToString(";gefunden CIRCLE in master nummer " + lfd_master_mummer + "\r\n"));
+                    zg_Form1.textBox1.AppendText(Convert.ToString(";gefunden CIRCLE in master nummer " + lfd_master_nummer + "\r\n"));
                 }
                 mpx = Form1.dxfCircle1[referenz].mpx;
                 mpy = Form1.dxfCircle1[referenz].mpy;
@@ -328,10 +328,10 @@ namespace nc_dxf
                 ztief = Form1.dxfCircle1[referenz].ztief;
                 speedxy = Form1.dxfCircle1[referenz].speedXY;
                 speedz = Form1.dxfCircle1[referenz].speedZ;
-                if (layer_fräsen(lfd_master_mummer) == true)
+                if (layer_fräsen(lfd_master_nummer) == true)
                 {
                     ncCircle_G02(mpx, mpy, radius, zhoch, ztief, speedxy, speedz);
-                    Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                    Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                 }
 
 
@@ -340,8 +340,8 @@ namespace nc_dxf
             {
                 if (variablen.custom_mode == false)
                 {
-                    zg_Form1.textBox1.AppendText(Convert.ToString(";gefunden LINE in master nummer " + lfd_master_mummer + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString(";kontur nr "  + Form1.dxfMaster1[lfd_master_mummer].kontur_nr.ToString() + " nr in kontur " + Form1.dxfMaster1[lfd_master_mummer].nr_in_kontur.ToString() + "\r\n"));
+                    zg_Form1.textBox1.AppendText(Convert.ToString(";gefunden LINE in master nummer " + lfd_master_nummer + "\r\n"));
+                    zg_Form1.textBox1.AppendText(Convert.ToString(";kontur nr "  + Form1.dxfMaster1[lfd_master_nummer].kontur_nr.ToString() + " nr in kontur " + Form1.dxfMaster1[lfd_master_nummer].nr_in_kontur.ToString() + "\r\n"));
                 }
                 x1 = Form1.dxfLine1[referenz].x1;
                 y1 = Form1.dxfLine1[referenz].y1;
@@ -352,65 +352,65 @@ namespace nc_dxf
                 speedxy = Form1.dxfLine1[referenz].speedXY;
                 speedz = Form1.dxfLine1[referenz].speedZ;
 
-                if (Form1.dxfMaster1[lfd_master_mummer].element_type == 1
-                    && layer_fräsen(lfd_master_mummer) == true)
+                if (Form1.dxfMaster1[lfd_master_nummer].element_type == 1
+                    && layer_fräsen(lfd_master_nummer) == true)
                 {
                     // With swap set, the end points are exchanged so the cut runs from the stored
                     // end to the stored start, which keeps the contour direction continuous.
                     if (swap == false)
                     {
                         ncLine_single(x1, y1, x2, y2, zhoch, ztief, speedxy, speedz);
-                        Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                        Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                     }//if (swap == false)
                     else
                     {
                         ncLine_single(x2, y2, x1, y1, zhoch, ztief, speedxy, speedz);
-                        Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                        Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                     }//if(swap == false)
                 }//if dxfMaster[figur].element_type == 1
                 //--------------------
-                if (Form1.dxfMaster1[lfd_master_mummer].element_type == 2
-                    && layer_fräsen(lfd_master_mummer) == true)
+                if (Form1.dxfMaster1[lfd_master_nummer].element_type == 2
+                    && layer_fräsen(lfd_master_nummer) == true)
                 {
                     if (swap == false)
                     {
                         ncLine_ohne_anfang(x1, y1, x2, y2, zhoch, ztief, speedxy, speedz);
-                        Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                        Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                     }//if (swap == false)
                     else
                     {
                         ncLine_ohne_anfang(x2, y2, x1, y1, zhoch, ztief, speedxy, speedz);
-                        Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                        Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                     }//if(swap == false)
                 }//if dxfMaster[figur].element_type == 2
                 //---------------------
-                if (Form1.dxfMaster1[lfd_master_mummer].element_type == 3
-                    && layer_fräsen(lfd_master_mummer) == true)
+                if (Form1.dxfMaster1[lfd_master_nummer].element_type == 3
+                    && layer_fräsen(lfd_master_nummer) == true)
                 {
                     if (swap == false)
                     {
                         ncLine_ohne_ende(x1, y1, x2, y2, zhoch, ztief, speedxy, speedz);
-                        Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                        Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                     }//if (swap == false)
                     else
                     {
                         ncLine_ohne_ende(x2, y2, x1, y1, zhoch, ztief, speedxy, speedz);
-                        Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                        Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                     }//if(swap == false)
                 }//if dxfMaster[figur].element_type == 3
                 //---------------------------
-                if (Form1.dxfMaster1[lfd_master_mummer].element_type == 4
-                    && layer_fräsen(lfd_master_mummer) == true)
+                if (Form1.dxfMaster1[lfd_master_nummer].element_type == 4
+                    && layer_fräsen(lfd_master_nummer) == true)
                 {
                     if (swap == false)
                     {
                         ncLine_eingebettet(x1, y1, x2, y2, zhoch, ztief, speedxy, speedz);
-                        Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                        Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                     }//if (swap == false)
                     else
                     {
                         ncLine_eingebettet(x2, y2, x1, y1, zhoch, ztief, speedxy, speedz);
-                        Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                        Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                     }//if(swap == false)
                 }//if dxfMaster[figur].element_type == 4
 
@@ -419,8 +419,8 @@ namespace nc_dxf
             {
                 if (variablen.custom_mode == false)
                 {
-                    zg_Form1.textBox1.AppendText(Convert.ToString(";gefunden ARC in master nummer " + lfd_master_mummer + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString(";kontur nr " + Form1.dxfMaster1[lfd_master_mummer].kontur_nr.ToString() + " nr in kontur " + Form1.dxfMaster1[lfd_master_mummer].nr_in_kontur.ToString() + "\r\n"));
+                    zg_Form1.textBox1.AppendText(Convert.ToString(";gefunden ARC in master nummer " + lfd_master_nummer + "\r\n"));
+                    zg_Form1.textBox1.AppendText(Convert.ToString(";kontur nr " + Form1.dxfMaster1[lfd_master_nummer].kontur_nr.ToString() + " nr in kontur " + Form1.dxfMaster1[lfd_master_nummer].nr_in_kontur.ToString() + "\r\n"));
                 }
                 x1 = Form1.dxfArc1[referenz].x1;
                 y1 = Form1.dxfArc1[referenz].y1;
@@ -434,83 +434,83 @@ namespace nc_dxf
                 speedxy = Form1.dxfArc1[referenz].speedXY;
                 speedz = Form1.dxfArc1[referenz].speedZ;
                 //----------------------------------------------
-                if (Form1.dxfMaster1[lfd_master_mummer].element_type == 1)
+                if (Form1.dxfMaster1[lfd_master_nummer].element_type == 1)
                 {
                     if (swap == false)
                     {
-                        if (layer_fräsen(lfd_master_mummer) == true)
+                        if (layer_fräsen(lfd_master_nummer) == true)
                         {
                             ncArc_G03_single(mpx, mpy, radius, x1, y1, x2, y2, zhoch, ztief, speedxy, speedz);
-                            Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                            Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                         }
                     }//if(swap == false)
                     else
                     {
-                        if (layer_fräsen(lfd_master_mummer) == true)
+                        if (layer_fräsen(lfd_master_nummer) == true)
                         {
                             ncArc_G02_single(mpx, mpy, radius, x2, y2, x1, y1, zhoch, ztief, speedxy, speedz);
-                            Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                            Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                         }
                     }//if(swap == false)
                 }//if l1
                 //------------------------------
-                if (Form1.dxfMaster1[lfd_master_mummer].element_type == 2)
+                if (Form1.dxfMaster1[lfd_master_nummer].element_type == 2)
                 {
                     if (swap == false)
                     {
-                        if (layer_fräsen(lfd_master_mummer) == true)
+                        if (layer_fräsen(lfd_master_nummer) == true)
                         {
                             ncArc_G03_ohne_anfang(mpx, mpy, radius, x1, y1, x2, y2, zhoch, ztief, speedxy, speedz);
-                            Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                            Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                         }
                     }//if(swap == false)
                     else
                     {
-                        if (layer_fräsen(lfd_master_mummer) == true)
+                        if (layer_fräsen(lfd_master_nummer) == true)
                         {
                             ncArc_G02_ohne_anfang(mpx, mpy, radius, x2, y2, x1, y1, zhoch, ztief, speedxy, speedz);
-                            Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                            Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                         }
 
                     }//if(swap == false)
                 }//if l1
                 //-----------------
-                if (Form1.dxfMaster1[lfd_master_mummer].element_type == 3)
+                if (Form1.dxfMaster1[lfd_master_nummer].element_type == 3)
                 {
                     if (swap == false)
                     {
-                        if (layer_fräsen(lfd_master_mummer) == true)
+                        if (layer_fräsen(lfd_master_nummer) == true)
                         {
                             ncArc_G03_ohne_ende(mpx, mpy, radius, x1, y1, x2, y2, zhoch, ztief, speedxy, speedz);
-                            Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                            Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                         }
                     }//if(swap == false)
                     else
                     {
-                        if (layer_fräsen(lfd_master_mummer) == true)
+                        if (layer_fräsen(lfd_master_nummer) == true)
                         {
                             ncArc_G02_ohne_ende(mpx, mpy, radius, x2, y2, x1, y1, zhoch, ztief, speedxy, speedz);
-                            Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                            Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                         }
                     }//if(swap == false)
                 }//if l1
                 //------------------
-                if (Form1.dxfMaster1[lfd_master_mummer].element_type == 4)
+                if (Form1.dxfMaster1[lfd_master_nummer].element_type == 4)
                 {
                     if (swap == false)
                     {
-                        if (layer_fräsen(lfd_master_mummer) == true)
+                        if (layer_fräsen(lfd_master_nummer) == true)
                         {
                             ncArc_G03_eingebettet(mpx, mpy, radius, x1, y1, x2, y2, zhoch, ztief, speedxy, speedz);
-                            Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                            Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                         }
                     }//if(swap == false)
                     else
                     {
-                        if (layer_fräsen(lfd_master_mummer) == true)
+                        if (layer_fräsen(lfd_master_nummer) == true)
                         {
                             ncArc_G02_eingebettet(mpx, mpy, radius, x2, y2, x1, y1, zhoch, ztief, speedxy, speedz);
-                            Form1.dxfMaster1[lfd_master_mummer].ist_in_cnc = true;
+                            Form1.dxfMaster1[lfd_master_nummer].ist_in_cnc = true;
                         }
                     }//if(swap == false)
                 }//if l1
