@@ -20,28 +20,28 @@ namespace nc_dxf
             lb_swap.Text = Convert.ToString(Form1.dxfMaster1[variablen.nummer_in_master].swap);
             lb_element_type.Text = Convert.ToString(Form1.dxfMaster1[variablen.nummer_in_master].element_type);
             // referenz is the arc's index in dxfArc1; the master entry only links to it.
-            int xx = Form1.dxfMaster1[variablen.nummer_in_master].referenz;
+            int referenz = Form1.dxfMaster1[variablen.nummer_in_master].referenz;
             // Each Value setter throws ArgumentOutOfRangeException if the arc's value lies outside
             // that control's Minimum..Maximum, so loading fails for such an arc.
-            nUD_mpx.Value = (decimal)Form1.dxfArc1[xx].mpx;
-            nUD_mpy.Value = (decimal)Form1.dxfArc1[xx].mpy;
-            nUD_radius.Value = (decimal)Form1.dxfArc1[xx].radius;
+            nUD_mpx.Value = (decimal)Form1.dxfArc1[referenz].mpx;
+            nUD_mpy.Value = (decimal)Form1.dxfArc1[referenz].mpy;
+            nUD_radius.Value = (decimal)Form1.dxfArc1[referenz].radius;
 
-            nUD_start_wi.Value = (decimal)Form1.dxfArc1[xx].startwinkel;
-            nUD_ende_wi.Value = (decimal)Form1.dxfArc1[xx].endewinkel;
+            nUD_start_wi.Value = (decimal)Form1.dxfArc1[referenz].startwinkel;
+            nUD_ende_wi.Value = (decimal)Form1.dxfArc1[referenz].endewinkel;
 
-            nUD_start_x.Value = (decimal)Form1.dxfArc1[xx].x1;
+            nUD_start_x.Value = (decimal)Form1.dxfArc1[referenz].x1;
 
-            nUD_start_y.Value = (decimal)Form1.dxfArc1[xx].y1;
-            nUD_ende_x.Value = (decimal)Form1.dxfArc1[xx].x2;
-            nUD_ende_y.Value = (decimal)Form1.dxfArc1[xx].y2;
+            nUD_start_y.Value = (decimal)Form1.dxfArc1[referenz].y1;
+            nUD_ende_x.Value = (decimal)Form1.dxfArc1[referenz].x2;
+            nUD_ende_y.Value = (decimal)Form1.dxfArc1[referenz].y2;
 
-            lb_layer.Text = Convert.ToString(Form1.dxfArc1[xx].layer);
+            lb_layer.Text = Convert.ToString(Form1.dxfArc1[referenz].layer);
 
-            nUD_feedXY.Value = (decimal)Form1.dxfArc1[xx].speedXY;
-            nUD_feedZ.Value = (decimal)Form1.dxfArc1[xx].speedZ;
-            nUD_hochZ.Value = (decimal)Form1.dxfArc1[xx].zhoch;
-            nUD_tiefeZ.Value = (decimal)Form1.dxfArc1[xx].ztief;
+            nUD_feedXY.Value = (decimal)Form1.dxfArc1[referenz].speedXY;
+            nUD_feedZ.Value = (decimal)Form1.dxfArc1[referenz].speedZ;
+            nUD_hochZ.Value = (decimal)Form1.dxfArc1[referenz].zhoch;
+            nUD_tiefeZ.Value = (decimal)Form1.dxfArc1[referenz].ztief;
         }
 
         private void Button1_Click(object sender, EventArgs e)

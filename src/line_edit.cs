@@ -20,20 +20,20 @@ namespace nc_dxf {
             lb_element_type.Text = Convert.ToString(Form1.dxfMaster1[variablen.nummer_in_master].element_type);
 
             // referenz is an index into Form1.dxfLine1, not into the master list.
-            int a = Form1.dxfMaster1[variablen.nummer_in_master].referenz; 
+            int referenz = Form1.dxfMaster1[variablen.nummer_in_master].referenz;
             // Value throws ArgumentOutOfRangeException outside the designer range, here -99999 to
             // 99999 for the coordinates.
-            nUD_startX.Value = (decimal)Form1.dxfLine1[a].x1;
-            nUD_startY.Value = (decimal)Form1.dxfLine1[a].y1;
-            nUD_endeX.Value = (decimal)Form1.dxfLine1[a].x2;
-            nUD_endeY.Value = (decimal)Form1.dxfLine1[a].y2;
-            lb_layer.Text = Convert.ToString(Form1.dxfLine1[a].layer);
+            nUD_startX.Value = (decimal)Form1.dxfLine1[referenz].x1;
+            nUD_startY.Value = (decimal)Form1.dxfLine1[referenz].y1;
+            nUD_endeX.Value = (decimal)Form1.dxfLine1[referenz].x2;
+            nUD_endeY.Value = (decimal)Form1.dxfLine1[referenz].y2;
+            lb_layer.Text = Convert.ToString(Form1.dxfLine1[referenz].layer);
             // Both feeds must lie within 1 to 400.
-            nUD_feedXY.Value = (decimal)Form1.dxfLine1[a].speedXY;
-            nUD_feedZ.Value = (decimal)Form1.dxfLine1[a].speedZ;
+            nUD_feedXY.Value = (decimal)Form1.dxfLine1[referenz].speedXY;
+            nUD_feedZ.Value = (decimal)Form1.dxfLine1[referenz].speedZ;
             // Z high must lie within 0 to 20, Z depth within -10 to 0.
-            nUD_hochZ.Value = (decimal)Form1.dxfLine1[a].zhoch;
-            nUD_tiefeZ.Value = (decimal)Form1.dxfLine1[a].ztief;
+            nUD_hochZ.Value = (decimal)Form1.dxfLine1[referenz].zhoch;
+            nUD_tiefeZ.Value = (decimal)Form1.dxfLine1[referenz].ztief;
           
         }
 

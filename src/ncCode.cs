@@ -14,8 +14,8 @@ namespace nc_dxf
         /// </summary>
         public static void ncCode_schreiben()
         {
-            int loop = 0;
-            int schleife = 0;
+            int kontur = 0;
+            int elemente = 0;
             // The number of contours comes from variablen, not from the tree itself, so the two
             // must agree or the node indexing runs out of range.
             int anzahl = variablen.tn_kontur_summe;
@@ -27,23 +27,21 @@ namespace nc_dxf
             // The header must come before any move because it sets millimetres, absolute
             // coordinates, the XY plane and the spindle.
             CNC_anfang();
-            while (loop < anzahl)
+            while (kontur < anzahl)
             {
                 // The Tag of a contour node holds how many child elements it has, and that count
                 // drives the inner loop.
-                schleife = (Convert.ToInt32(zg_Form1.treeView1.Nodes[0].Nodes[loop].Tag));
+                elemente = Convert.ToInt32(zg_Form1.treeView1.Nodes[0].Nodes[kontur].Tag);
                 //-------------------------------------------------------
 
-                for (int schleif2 = 0; schleif2 < schleife; schleif2++)
+                for (int element = 0; element < elemente; element++)
                 {
-                    string Knotentext2 = zg_Form1.treeView1.Nodes[0].Nodes[loop].Nodes[schleif2].Text;
-                    // The Tag of each child node holds the index into dxfMaster1. The node text is
-                    // read but never used.
-                    gCode_from_master(Convert.ToInt32(zg_Form1.treeView1.Nodes[0].Nodes[loop].Nodes[schleif2].Tag));
-                }//for(int schleif2=0;schleif2<
+                    // The Tag of each child node holds the index into dxfMaster1.
+                    gCode_from_master(Convert.ToInt32(zg_Form1.treeView1.Nodes[0].Nodes[kontur].Nodes[element].Tag));
+                }//for(int element=0;element<
                 //------------------------------------
-                loop++;
-            }//while (loop < anzahl)
+                kontur++;
+            }//while (kontur < anzahl)
             // The closing block is written once, after all contours.
             CNC_ende();
         }//ncCode_schreiben
@@ -307,8 +305,6 @@ namespace nc_dxf
         {//master_referenz
             string art = Form1.dxfMaster1[lfd_master_nummer].art;
             int referenz = Form1.dxfMaster1[lfd_master_nummer].referenz;
-            int start1 = Form1.dxfMaster1[lfd_master_nummer].nr_partner_anfang;
-            int ende1 = Form1.dxfMaster1[lfd_master_nummer].nr_partner_ende;
             double mpx = 0, mpy = 0, radius = 0, x1 = 0, y1 = 0, x2 = 0, y2 = 0, zhoch = 0, ztief = 0;
             int speedxy = 0, speedz = 0;
             bool swap = Form1.dxfMaster1[lfd_master_nummer].swap;
