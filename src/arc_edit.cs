@@ -36,10 +36,10 @@ namespace nc_dxf
             nUD_ende_x.Value = (decimal)Form1.dxfArc1[referenz].x2;
             nUD_ende_y.Value = (decimal)Form1.dxfArc1[referenz].y2;
 
-            lb_layer.Text = Convert.ToString(Form1.dxfArc1[referenz].layer);
+            lb_layer.Text = Form1.dxfArc1[referenz].layer;
 
-            nUD_feedXY.Value = (decimal)Form1.dxfArc1[referenz].speedXY;
-            nUD_feedZ.Value = (decimal)Form1.dxfArc1[referenz].speedZ;
+            nUD_feedXY.Value = Form1.dxfArc1[referenz].speedXY;
+            nUD_feedZ.Value = Form1.dxfArc1[referenz].speedZ;
             nUD_hochZ.Value = (decimal)Form1.dxfArc1[referenz].zhoch;
             nUD_tiefeZ.Value = (decimal)Form1.dxfArc1[referenz].ztief;
         }

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using System.Linq;
 
 namespace nc_dxf
 {
@@ -429,7 +428,7 @@ namespace nc_dxf
                 if (line1 == "8")
                 { //Layer
                     Form1.dxfMaster1.Add(new Form1.dxfMaster(zg_Form1.zeileMaster, zg_Form1.zeileArc, "ARC", "keiner", "keiner", -1, -1, false, -1, false, 0, false,false,0));
-                    Form1.dxfArc1.Add(new Form1.dxfArc(zg_Form1.zeileArc, zg_Form1.zeileMaster, mpx, mpy, startwinkel, endwinkel, radius, 000, 0, 0, 0, layer, zHoch, zRunter, xy_feed, z_feed));
+                    Form1.dxfArc1.Add(new Form1.dxfArc(zg_Form1.zeileArc, zg_Form1.zeileMaster, mpx, mpy, startwinkel, endwinkel, radius, 0, 0, 0, 0, layer, zHoch, zRunter, xy_feed, z_feed));
                     layer = (line2);
 
                     Form1.dxfArc1[zg_Form1.zeileArc].layer = layer;
@@ -579,10 +578,10 @@ namespace nc_dxf
 
 
             // Bit 1 of group 70 marks a closed polyline: one more segment, back to vertex 0.
-            int segmente = Form1.dxfPunkt1.Count() - 1 + (variablen.openOrClosed & 1);
+            int segmente = Form1.dxfPunkt1.Count - 1 + (variablen.openOrClosed & 1);
             for (int i = 0; i < segmente; i++)
             {
-                int naechster = (i + 1) % Form1.dxfPunkt1.Count();
+                int naechster = (i + 1) % Form1.dxfPunkt1.Count;
 
                 // The bulge on vertex i shapes the segment from i to i + 1. By the DXF standard
                 // the bulge is the tangent of a quarter of the included angle: 1 is a half circle,
@@ -597,11 +596,11 @@ namespace nc_dxf
                     variablen.layer = Form1.dxfPunkt1[i].layer;
 
 
-                    zg_Form1.textBox1.AppendText(Convert.ToString("LINE...\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("x1     " + variablen.x1.ToString() + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("y1     " + variablen.y1.ToString() + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("x2     " + variablen.x2.ToString() + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("y2     " + variablen.y2.ToString() + "\r\n"));
+                    zg_Form1.textBox1.AppendText("LINE...\r\n");
+                    zg_Form1.textBox1.AppendText("x1     " + variablen.x1.ToString() + "\r\n");
+                    zg_Form1.textBox1.AppendText("y1     " + variablen.y1.ToString() + "\r\n");
+                    zg_Form1.textBox1.AppendText("x2     " + variablen.x2.ToString() + "\r\n");
+                    zg_Form1.textBox1.AppendText("y2     " + variablen.y2.ToString() + "\r\n");
 
                     Form1.dxfMaster1.Add(new Form1.dxfMaster(zg_Form1.zeileMaster, zg_Form1.zeileLinie, "LINE", "keiner", "keiner", -1, -1, false, -1, false, 0, false,false,0));
                     Form1.dxfLine1.Add(new Form1.dxfLine(zg_Form1.zeileLinie,zg_Form1.zeileMaster, variablen.x1, variablen.y1, variablen.x2, variablen.y2, variablen.layer, variablen.pos_z_hoch, variablen.pos_z_runter[0], variablen.feed_xy_G01, variablen.feed_z_G01));
@@ -631,20 +630,20 @@ namespace nc_dxf
 
 
 
-                    zg_Form1.textBox1.AppendText(Convert.ToString("ARC...\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("x1     " + variablen.x1.ToString() + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("y1     " + variablen.y1.ToString() + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("x2     " + variablen.x2.ToString() + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("y2     " + variablen.y2.ToString() + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("bulg   " + variablen.bulg.ToString() + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("mpx    " + variablen.mpx.ToString() + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("mpy    " + variablen.mpy.ToString() + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("radius " + variablen.radius.ToString() + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("s_wink " + variablen.startwinkel.ToString() + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString("e_wink " + variablen.endewinkel.ToString() + "\r\n"));
+                    zg_Form1.textBox1.AppendText("ARC...\r\n");
+                    zg_Form1.textBox1.AppendText("x1     " + variablen.x1.ToString() + "\r\n");
+                    zg_Form1.textBox1.AppendText("y1     " + variablen.y1.ToString() + "\r\n");
+                    zg_Form1.textBox1.AppendText("x2     " + variablen.x2.ToString() + "\r\n");
+                    zg_Form1.textBox1.AppendText("y2     " + variablen.y2.ToString() + "\r\n");
+                    zg_Form1.textBox1.AppendText("bulg   " + variablen.bulg.ToString() + "\r\n");
+                    zg_Form1.textBox1.AppendText("mpx    " + variablen.mpx.ToString() + "\r\n");
+                    zg_Form1.textBox1.AppendText("mpy    " + variablen.mpy.ToString() + "\r\n");
+                    zg_Form1.textBox1.AppendText("radius " + variablen.radius.ToString() + "\r\n");
+                    zg_Form1.textBox1.AppendText("s_wink " + variablen.startwinkel.ToString() + "\r\n");
+                    zg_Form1.textBox1.AppendText("e_wink " + variablen.endewinkel.ToString() + "\r\n");
 
                     Form1.dxfMaster1.Add(new Form1.dxfMaster(zg_Form1.zeileMaster, zg_Form1.zeileArc, "ARC", "keiner", "keiner", -1, -1, false, -1, false, 0,false,false,0));
-                    Form1.dxfArc1.Add(new Form1.dxfArc(zg_Form1.zeileArc,zg_Form1.zeileMaster, variablen.mpx, variablen.mpy, variablen.startwinkel, variablen.endewinkel, variablen.radius, 000, 0, 0, 0, variablen.layer, variablen.pos_z_hoch, get_tiefe_layer(variablen.layer), variablen.feed_xy_G01, variablen.feed_z_G01));
+                    Form1.dxfArc1.Add(new Form1.dxfArc(zg_Form1.zeileArc,zg_Form1.zeileMaster, variablen.mpx, variablen.mpy, variablen.startwinkel, variablen.endewinkel, variablen.radius, 0, 0, 0, 0, variablen.layer, variablen.pos_z_hoch, get_tiefe_layer(variablen.layer), variablen.feed_xy_G01, variablen.feed_z_G01));
                     // The end points are taken directly from the vertices rather than recomputed
                     // from centre and angles. This keeps them exactly on the polyline. Where
                     // Mp_arc_aus_bulge takes the bulge as clockwise, its angles run from vertex

@@ -27,10 +27,10 @@ namespace nc_dxf {
             nUD_startY.Value = (decimal)Form1.dxfLine1[referenz].y1;
             nUD_endeX.Value = (decimal)Form1.dxfLine1[referenz].x2;
             nUD_endeY.Value = (decimal)Form1.dxfLine1[referenz].y2;
-            lb_layer.Text = Convert.ToString(Form1.dxfLine1[referenz].layer);
+            lb_layer.Text = Form1.dxfLine1[referenz].layer;
             // Both feeds must lie within 1 to 400.
-            nUD_feedXY.Value = (decimal)Form1.dxfLine1[referenz].speedXY;
-            nUD_feedZ.Value = (decimal)Form1.dxfLine1[referenz].speedZ;
+            nUD_feedXY.Value = Form1.dxfLine1[referenz].speedXY;
+            nUD_feedZ.Value = Form1.dxfLine1[referenz].speedZ;
             // Z high must lie within 0 to 20, Z depth within -10 to 0.
             nUD_hochZ.Value = (decimal)Form1.dxfLine1[referenz].zhoch;
             nUD_tiefeZ.Value = (decimal)Form1.dxfLine1[referenz].ztief;

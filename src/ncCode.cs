@@ -100,7 +100,7 @@ namespace nc_dxf
         //********
         public static void ncZ_hoch()
         {
-           zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode Z_hoch\r\n"));
+           zg_Form1.textBox1.AppendText(";ncCode Z_hoch\r\n");
             send_nc( "G00" + wert_to_string3("Z", variablen.pos_z_hoch));
         }
         //********
@@ -108,7 +108,7 @@ namespace nc_dxf
         {
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode Punkt\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode Punkt\r\n");
             }
             send_nc("G00" + wert_to_string3("X", x1) + wert_to_string3("Y", y1));
         }//ncPunkt
@@ -120,7 +120,7 @@ namespace nc_dxf
             z_hoch_check(x1, y1);
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode LINE\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode LINE\r\n");
             }
             send_nc("G00" + wert_to_string3("X", x1) + wert_to_string3("Y", y1));
             send_nc("G01" + wert_to_string3("Z", ztief) + wert_to_string0("F", speedZ));
@@ -135,7 +135,7 @@ namespace nc_dxf
             z_hoch_check(x1, y1);
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode LINE\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode LINE\r\n");
             }
 
             send_nc("G00" + wert_to_string3("X", x1) + wert_to_string3("Y", y1));
@@ -151,7 +151,7 @@ namespace nc_dxf
             z_hoch_check(x1, y1);
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode LINE\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode LINE\r\n");
             }
             send_nc("G00" + wert_to_string3("X", x1) + wert_to_string3("Y", y1));
             send_nc("G01" + wert_to_string3("Z", ztief) + wert_to_string0("F", speedZ));
@@ -165,7 +165,7 @@ namespace nc_dxf
             z_hoch_check(x1, y1);
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode LINE\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode LINE\r\n");
             }
             send_nc("G00" + wert_to_string3("X", x1) + wert_to_string3("Y", y1));
             send_nc("G01" + wert_to_string3("Z", ztief) + wert_to_string0("F", speedZ));
@@ -179,7 +179,7 @@ namespace nc_dxf
             z_hoch_check(mpx-radius,mpy);
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode CIRCLE\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode CIRCLE\r\n");
             }
             send_nc("G00" + wert_to_string3("X", (mpx - radius)) + wert_to_string3("Y", mpy));
             send_nc("G01" + wert_to_string3("Z", ztief) + wert_to_string0("F", speedZ));
@@ -193,7 +193,7 @@ namespace nc_dxf
             z_hoch_check(x1, y1);
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode Arc\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode Arc\r\n");
             }
             send_nc("G00" + wert_to_string3("X", x1) + wert_to_string3("Y", y1));
             send_nc("G01" + wert_to_string3("Z", ztief) + wert_to_string0("F", speedZ));
@@ -207,7 +207,7 @@ namespace nc_dxf
             z_hoch_check(x1, y1);
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode Arc\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode Arc\r\n");
             }
             send_nc("G00" + wert_to_string3("X", x1) + wert_to_string3("Y", y1));
             send_nc("G01" + wert_to_string3("Z", ztief) + wert_to_string0("F", speedZ));
@@ -221,7 +221,7 @@ namespace nc_dxf
             z_hoch_check(x1, y1);
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode Arc\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode Arc\r\n");
             }
             send_nc("G00" + wert_to_string3("X", x1) + wert_to_string3("Y", y1));
             send_nc("G01" + wert_to_string3("Z", ztief) + wert_to_string0("F", speedZ));
@@ -235,7 +235,7 @@ namespace nc_dxf
             z_hoch_check(x1, y1);
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode Arc\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode Arc\r\n");
             }
             send_nc("G00" + wert_to_string3("X", x1) + wert_to_string3("Y", y1));
             send_nc("G01" + wert_to_string3("Z", ztief) + wert_to_string0("F", speedZ));
@@ -249,7 +249,7 @@ namespace nc_dxf
             z_hoch_check(x1, y1);
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode Arc\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode Arc\r\n");
             }
             send_nc("G00" + wert_to_string3("X", x1) + wert_to_string3("Y", y1));
             send_nc("G01" + wert_to_string3("Z", ztief) + wert_to_string0("F", speedZ));
@@ -263,7 +263,7 @@ namespace nc_dxf
             z_hoch_check(x1, y1);
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode Arc\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode Arc\r\n");
             }
             send_nc("G00" + wert_to_string3("X", x1) + wert_to_string3("Y", y1));
             send_nc("G01" + wert_to_string3("Z", ztief) + wert_to_string0("F", speedZ));
@@ -277,7 +277,7 @@ namespace nc_dxf
             z_hoch_check(x1, y1);
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode Arc\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode Arc\r\n");
             }
             send_nc("G00" + wert_to_string3("X", x1) + wert_to_string3("Y", y1));
             send_nc("G01" + wert_to_string3("Z", ztief) + wert_to_string0("F", speedZ));
@@ -291,7 +291,7 @@ namespace nc_dxf
             z_hoch_check(x1, y1);
             if (variablen.custom_mode == false)
             {
-                zg_Form1.textBox1.AppendText(Convert.ToString(";ncCode Arc\r\n"));
+                zg_Form1.textBox1.AppendText(";ncCode Arc\r\n");
             }
             send_nc("G00" + wert_to_string3("X", x1) + wert_to_string3("Y", y1));
             send_nc("G01" + wert_to_string3("Z", ztief) + wert_to_string0("F", speedZ));
@@ -315,7 +315,7 @@ namespace nc_dxf
             {
                 if (variablen.custom_mode == false)
                 {
-                    zg_Form1.textBox1.AppendText(Convert.ToString(";gefunden CIRCLE in master nummer " + lfd_master_nummer + "\r\n"));
+                    zg_Form1.textBox1.AppendText(";gefunden CIRCLE in master nummer " + lfd_master_nummer + "\r\n");
                 }
                 mpx = Form1.dxfCircle1[referenz].mpx;
                 mpy = Form1.dxfCircle1[referenz].mpy;
@@ -336,8 +336,8 @@ namespace nc_dxf
             {
                 if (variablen.custom_mode == false)
                 {
-                    zg_Form1.textBox1.AppendText(Convert.ToString(";gefunden LINE in master nummer " + lfd_master_nummer + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString(";kontur nr "  + Form1.dxfMaster1[lfd_master_nummer].kontur_nr.ToString() + " nr in kontur " + Form1.dxfMaster1[lfd_master_nummer].nr_in_kontur.ToString() + "\r\n"));
+                    zg_Form1.textBox1.AppendText(";gefunden LINE in master nummer " + lfd_master_nummer + "\r\n");
+                    zg_Form1.textBox1.AppendText(";kontur nr "  + Form1.dxfMaster1[lfd_master_nummer].kontur_nr.ToString() + " nr in kontur " + Form1.dxfMaster1[lfd_master_nummer].nr_in_kontur.ToString() + "\r\n");
                 }
                 x1 = Form1.dxfLine1[referenz].x1;
                 y1 = Form1.dxfLine1[referenz].y1;
@@ -415,8 +415,8 @@ namespace nc_dxf
             {
                 if (variablen.custom_mode == false)
                 {
-                    zg_Form1.textBox1.AppendText(Convert.ToString(";gefunden ARC in master nummer " + lfd_master_nummer + "\r\n"));
-                    zg_Form1.textBox1.AppendText(Convert.ToString(";kontur nr " + Form1.dxfMaster1[lfd_master_nummer].kontur_nr.ToString() + " nr in kontur " + Form1.dxfMaster1[lfd_master_nummer].nr_in_kontur.ToString() + "\r\n"));
+                    zg_Form1.textBox1.AppendText(";gefunden ARC in master nummer " + lfd_master_nummer + "\r\n");
+                    zg_Form1.textBox1.AppendText(";kontur nr " + Form1.dxfMaster1[lfd_master_nummer].kontur_nr.ToString() + " nr in kontur " + Form1.dxfMaster1[lfd_master_nummer].nr_in_kontur.ToString() + "\r\n");
                 }
                 x1 = Form1.dxfArc1[referenz].x1;
                 y1 = Form1.dxfArc1[referenz].y1;
